@@ -153,7 +153,7 @@ namespace regedit
 
             }
 
-            string mShutDown = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory) + "\\关机.lnk";
+            string mShutDown = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), "关机.lnk");
             if (System.IO.File.Exists(mShutDown))
             {
                 checkPower.Checked = true;
@@ -163,7 +163,7 @@ namespace regedit
                 checkPower.Checked = false;
             }
 
-            string mReSet = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory) + "\\重启.lnk";
+            string mReSet = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory), "重启.lnk");
             if (System.IO.File.Exists(mReSet))
             {
                 checkReset.Checked = true;
@@ -367,7 +367,7 @@ namespace regedit
             }
             else
             {
-                string mShutDown = System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory) + "\\关机.lnk";
+                string mShutDown = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory), "关机.lnk");
                 if (System.IO.File.Exists(mShutDown))
                 {
                     System.IO.File.Delete(mShutDown);
@@ -381,7 +381,7 @@ namespace regedit
             }
             else
             {
-                string mReSet = System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory) + "\\重启.lnk";
+                string mReSet = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory), "重启.lnk");
                 if (System.IO.File.Exists(mReSet))
                 {
                     System.IO.File.Delete(mReSet);

@@ -1,0 +1,25 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace regedit
+{
+    partial class AboutBox1 : Form
+    {
+        public AboutBox1()
+        {
+            InitializeComponent();
+            this.Text = "关于 " + AssemblyAttribute<AssemblyProductAttribute>().Product;
+            this.labelProductName.Text = AssemblyAttribute<AssemblyProductAttribute>().Product;
+            this.labelVersion.Text = "版本 " + Assembly.GetExecutingAssembly().GetName().Version;
+            this.labelCopyright.Text = AssemblyAttribute<AssemblyCopyrightAttribute>().Copyright;
+            this.labelDescription.Text = AssemblyAttribute<AssemblyDescriptionAttribute>().Description;
+        }
+
+        // 读取本程序集的特性（产品名、版权、说明由项目文件写入）
+        private static T AssemblyAttribute<T>() where T : Attribute
+        {
+            return (T)Attribute.GetCustomAttribute(Assembly.GetExecutingAssembly(), typeof(T));
+        }
+    }
+}
