@@ -9,8 +9,9 @@ namespace regedit
         public AboutBox1()
         {
             InitializeComponent();
-            this.Text = "关于 " + AssemblyAttribute<AssemblyProductAttribute>().Product;
-            this.labelProductName.Text = AssemblyAttribute<AssemblyProductAttribute>().Product;
+            string product = AssemblyAttribute<AssemblyProductAttribute>().Product;
+            this.Text = "关于 " + product;
+            this.labelProductName.Text = product;
             this.labelVersion.Text = "版本 " + Assembly.GetExecutingAssembly().GetName().Version;
             this.labelCopyright.Text = AssemblyAttribute<AssemblyCopyrightAttribute>().Copyright;
             this.labelDescription.Text = AssemblyAttribute<AssemblyDescriptionAttribute>().Description;
