@@ -121,12 +121,14 @@ namespace regedit.Tests
         public void SolidColourAndPictureSwitchTheWallpaper()
         {
             string wallpapers = "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Wallpapers";
+            SetValue("Control Panel\\Colors", "Background", "58 110 165");
             using (FormMain form = ShowMain())
             {
                 int logLength = Log().Length;
                 Find<RadioButton>(form, "radioSolidColor").Checked = true;
                 Assert.Equal(1, Value(wallpapers, "BackgroundType"));
                 Assert.Equal("", Value("Control Panel\\Desktop", "WallPaper"));
+                Assert.Equal("0 0 0", Value("Control Panel\\Colors", "Background"));
                 Assert.Matches(@"SystemParametersInfo 20 0 \S*bg\.bmp 2", Log().Substring(logLength));
 
                 Find<RadioButton>(form, "radioBGPic").Checked = true;

@@ -487,7 +487,7 @@ namespace regedit
             }
             else
             {
-                string mShutDown = System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory) + "\\关机.lnk";
+                string mShutDown = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory), "关机.lnk");
                 if (System.IO.File.Exists(mShutDown))
                 {
                     System.IO.File.Delete(mShutDown);
@@ -501,7 +501,7 @@ namespace regedit
             }
             else
             {
-                string mReSet = System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory) + "\\重启.lnk";
+                string mReSet = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory), "重启.lnk");
                 if (System.IO.File.Exists(mReSet))
                 {
                     System.IO.File.Delete(mReSet);
@@ -767,6 +767,11 @@ namespace regedit
             mMainRegPath = "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Wallpapers";
             reg = Registry.CurrentUser.OpenSubKey(mMainRegPath, true);
             reg.SetValue("CurrentWallpaperPath", "", RegistryValueKind.String);
+            reg.Close();
+            //纯色背景的颜色（注销后由此显示）
+            mMainRegPath = "Control Panel\\Colors";
+            reg = Registry.CurrentUser.OpenSubKey(mMainRegPath, true);
+            reg.SetValue("Background", strNewArrSolidColor[0] + " " + strNewArrSolidColor[1] + " " + strNewArrSolidColor[2], RegistryValueKind.String);
             reg.Close();
 
             intNewBackgroundType = 1;
