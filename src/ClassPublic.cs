@@ -13,11 +13,11 @@ namespace regedit
                       (System.Environment.SpecialFolder.System) + @"\cmd.exe";
         public static string getCmdOSname() // SPECIFY Windows version detector
         {
-            string str_0 = RunCmdCommand("ver");
-            string str_1 = str_0.Substring(22, str_0.Length - 23); // 取出 纯净版本号
-            string str_2 = str_1.Substring(0, 8); // 取 纯版本号，去掉后续信息（之前的前缀已经去掉）
+            string strVerOutput = RunCmdCommand("ver");
+            string strVersion = strVerOutput.Substring(22, strVerOutput.Length - 23); // 取出 纯净版本号
+            string strVersionPrefix = strVersion.Substring(0, 8); // 取 纯版本号，去掉后续信息（之前的前缀已经去掉）
             string osname_regfileIndex = "win10ltsb2019"; // 说明：默认替换输出结果（以免出现重大的检测不到版本号的问题）
-            switch (str_2) // 版本号 映射： Win11 和 Win10 只选择典型版本，其余情况称为标准版
+            switch (strVersionPrefix) // 版本号 映射： Win11 和 Win10 只选择典型版本，其余情况称为标准版
             {
                 case "6.3.9600":
                     osname_regfileIndex = "win81";//"6.3.9600"
@@ -129,8 +129,8 @@ namespace regedit
             }
 
             /// 如果程序不存在（没有自启）则创建自启注册动作
-            RegistryKey Local = Registry.CurrentUser; // 获取注册表中注册节点为Current User的一层节点(1/0)
-            RegistryKey Run = Local.CreateSubKey
+            RegistryKey HKCU = Registry.CurrentUser; // 获取注册表中注册节点为Current User的一层节点(1/0)
+            RegistryKey Run = HKCU.CreateSubKey
               (@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run"); // 带索引的列表结构（根据目录列表）
 
             if (Run.GetValue(name) == null) // 判断子目录是否存在（以及是否含有目标程序）
@@ -139,11 +139,11 @@ namespace regedit
                 try
                 {
                     Run.SetValue(name, path); // 创建对应目录索引项->目标程序
-                    Local.Close(); // 关闭当前层级的索引表
+                    HKCU.Close(); // 关闭当前层级的索引表
                 }
                 catch (Exception e) //提供异常信息
                 {
-                    MessageBox.Show(e.Message.ToString(), "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Error); // 发生错误，打印信息提示框
+                    MessageBox.Show(e.Message, "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Error); // 发生错误，打印信息提示框
                 }
             }
         }
@@ -156,8 +156,8 @@ namespace regedit
             string path = Application.ExecutablePath; // 定义可执行程序的程序路径
             string name = Path.GetFileName(Application.ExecutablePath); // 获取可执行程序的程序名
             ///
-            RegistryKey Local = Registry.CurrentUser; // 复杂寄存器（注册表）
-            RegistryKey Run = Local.CreateSubKey
+            RegistryKey HKCU = Registry.CurrentUser; // 复杂寄存器（注册表）
+            RegistryKey Run = HKCU.CreateSubKey
               (@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run"); // 设置子目录（集合)，绝对路径设置
             if (Run.GetValue(name) == null) // 判断(美名)子目录下是否含有目标值，如果获取不到（返回null值），则证明没有对应的子目录
             {
@@ -175,16 +175,14 @@ namespace regedit
          * */
         public static void DeleteSubKey()
         {
-            string logDir = System.Windows.Forms
-              .Application.ExecutablePath.ToString(); // 获取程序路径
             string name = Path.GetFileName(Application.ExecutablePath); // 获取程序名
             string runs = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Run"; // 获取子目录名
-            RegistryKey HKLM = Registry.CurrentUser; // 获取访问节点（提高一级）
-            RegistryKey run = HKLM.OpenSubKey(runs, true);  // 获取访问（根据注册表，逐级查询到对应的目录表）
+            RegistryKey HKCU = Registry.CurrentUser; // 获取访问节点（提高一级）
+            RegistryKey run = HKCU.OpenSubKey(runs, true);  // 获取访问（根据注册表，逐级查询到对应的目录表）
             try
             {
                 run.DeleteValue(name); // 删除键值
-                HKLM.Close(); // 关闭访问
+                HKCU.Close(); // 关闭访问
             }
             catch (Exception) // 如果异常，直接忽略
             {
