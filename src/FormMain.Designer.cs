@@ -97,7 +97,7 @@ namespace regedit
             this.btnDisk = new System.Windows.Forms.Button();
             this.btnWf = new System.Windows.Forms.Button();
             this.btnPC = new System.Windows.Forms.Button();
-            this.btnSnipping = new System.Windows.Forms.Button();
+            this.btnServices = new System.Windows.Forms.Button();
             this.btnTask = new System.Windows.Forms.Button();
             this.btnEventvwr = new System.Windows.Forms.Button();
             this.btnFirewall = new System.Windows.Forms.Button();
@@ -816,7 +816,7 @@ namespace regedit
             this.groupBox5.Controls.Add(this.btnDisk);
             this.groupBox5.Controls.Add(this.btnWf);
             this.groupBox5.Controls.Add(this.btnPC);
-            this.groupBox5.Controls.Add(this.btnSnipping);
+            this.groupBox5.Controls.Add(this.btnServices);
             this.groupBox5.Controls.Add(this.btnTask);
             this.groupBox5.Controls.Add(this.btnEventvwr);
             this.groupBox5.Controls.Add(this.btnFirewall);
@@ -856,13 +856,13 @@ namespace regedit
             this.btnPC.UseVisualStyleBackColor = true;
             this.btnPC.Click += new System.EventHandler(this.btnPC_Click);
             // 
-            // btnSnipping
+            // btnServices
             // 
-            resources.ApplyResources(this.btnSnipping, "btnSnipping");
-            this.btnSnipping.ForeColor = System.Drawing.Color.Black;
-            this.btnSnipping.Name = "btnSnipping";
-            this.btnSnipping.UseVisualStyleBackColor = true;
-            this.btnSnipping.Click += new System.EventHandler(this.btnSnipping_Click);
+            resources.ApplyResources(this.btnServices, "btnServices");
+            this.btnServices.ForeColor = System.Drawing.Color.Black;
+            this.btnServices.Name = "btnServices";
+            this.btnServices.UseVisualStyleBackColor = true;
+            this.btnServices.Click += new System.EventHandler(this.btnServices_Click);
             // 
             // btnTask
             // 
@@ -1322,7 +1322,7 @@ namespace regedit
         private System.Windows.Forms.CheckBox checkNoAutoRun;
         private System.Windows.Forms.GroupBox groupBox10;
         private System.Windows.Forms.Button btnDisk;
-        private System.Windows.Forms.Button btnSnipping;
+        private System.Windows.Forms.Button btnServices;
         private System.Windows.Forms.Button btnResmon;
         private System.Windows.Forms.Button btnPower;
         private System.Windows.Forms.Button btnTaskschd;

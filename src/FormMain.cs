@@ -619,9 +619,9 @@ namespace regedit
 
             mMainRegPath = "Control Panel\\Colors";
             RegistryKey reg2 = Registry.CurrentUser.OpenSubKey(mMainRegPath, true);
-            string mstrCommandLine;
-            mstrCommandLine = strNewArrSolidColor[0] + " " + strNewArrSolidColor[1] + " " + strNewArrSolidColor[2];
-            reg2.SetValue("Background", mstrCommandLine, RegistryValueKind.String);
+            string mstrSolidColor;
+            mstrSolidColor = strNewArrSolidColor[0] + " " + strNewArrSolidColor[1] + " " + strNewArrSolidColor[2];
+            reg2.SetValue("Background", mstrSolidColor, RegistryValueKind.String);
             reg2.Close();
             //设置背景为图片
             if (OSname.Substring(0, 5) == "win10")
@@ -714,12 +714,12 @@ namespace regedit
 
         private void ShowDesktopPureColor()
         {
-            string jpgPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\" + "bg.bmp";
+            string bmpPath = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "\\" + "bg.bmp";
             Bitmap img = new Bitmap(20, 15);
             Graphics m_MyGp = Graphics.FromImage(img);
             m_MyGp.Clear(Color.FromArgb(int.Parse(strNewArrSolidColor[0]), int.Parse(strNewArrSolidColor[1]), int.Parse(strNewArrSolidColor[2])));
-            img.Save(jpgPath, System.Drawing.Imaging.ImageFormat.Bmp);
-            ClassRefresh.SystemParametersInfo(20, 0, jpgPath, 2);
+            img.Save(bmpPath, System.Drawing.Imaging.ImageFormat.Bmp);
+            ClassRefresh.SystemParametersInfo(20, 0, bmpPath, 2);
 
         }
 
@@ -808,8 +808,8 @@ namespace regedit
 
         private void buttonThemeColor_Click(object sender, EventArgs e)
         {
-            FormThemeColor formClassical = new FormThemeColor();
-            formClassical.ShowDialog();
+            FormThemeColor formThemeColor = new FormThemeColor();
+            formThemeColor.ShowDialog();
         }
 
 
@@ -925,7 +925,7 @@ namespace regedit
 
         }
 
-        private void btnSnipping_Click(object sender, EventArgs e)
+        private void btnServices_Click(object sender, EventArgs e)
         {
             startProcess("services.msc");
         }
