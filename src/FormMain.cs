@@ -174,7 +174,7 @@ namespace regedit
             }
 
             RegistryKey reg = Registry.CurrentUser.OpenSubKey("Control Panel\\Desktop\\WindowMetrics");
-            numericUDIconSpacing.Value = (decimal)(int.Parse(reg.GetValue("IconSpacing").ToString()) / -15);
+            numericUDIconSpacing.Value = int.Parse(reg.GetValue("IconSpacing").ToString()) / -15;
             reg.Close();
 
             mMainRegPath = "Software\\Microsoft\\Windows\\CurrentVersion\\Policies\\System";
@@ -392,7 +392,7 @@ namespace regedit
             mMainRegPath = "Control Panel\\Desktop\\WindowMetrics";
             RegistryKey reg = Registry.CurrentUser.OpenSubKey(mMainRegPath, true);
 
-            reg.SetValue("IconSpacing", ((decimal)(-15) * numericUDIconSpacing.Value).ToString(), RegistryValueKind.String);
+            reg.SetValue("IconSpacing", (-15 * numericUDIconSpacing.Value).ToString(), RegistryValueKind.String);
             reg.Close();
 
         }
@@ -512,7 +512,7 @@ namespace regedit
             mMainRegPath = "Control Panel\\Desktop\\WindowMetrics";
             RegistryKey reg = Registry.CurrentUser.OpenSubKey(mMainRegPath, true);
 
-            reg.SetValue("IconSpacing", ((decimal)(-15) * numericUDIconSpacing.Value).ToString(), RegistryValueKind.String);
+            reg.SetValue("IconSpacing", (-15 * numericUDIconSpacing.Value).ToString(), RegistryValueKind.String);
             reg.Close();
 
 
@@ -753,7 +753,6 @@ namespace regedit
             {
                 mMainRegPath = "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Wallpapers";
                 RegistryKey reg1 = Registry.CurrentUser.CreateSubKey(mMainRegPath);
-                RegistryKey reg2 = Registry.CurrentUser.OpenSubKey(mMainRegPath, true);
                 reg1.SetValue("BackgroundType", 1);
                 reg1.Close();
 
@@ -792,11 +791,7 @@ namespace regedit
         }
         private int HexLongToInt(string sHex)
         {
-            int iDec = 0;
-
-            iDec = System.Convert.ToInt32(sHex, 16);
-
-            return iDec;
+            return System.Convert.ToInt32(sHex, 16);
         }
         private void button2_Click(object sender, EventArgs e)
         {
