@@ -14,8 +14,8 @@ namespace regedit
         public static string getCmdOSname() // SPECIFY Windows version detector
         {
             string strVerOutput = RunCmdCommand("ver");
-            string strVersion = strVerOutput.Substring(22, strVerOutput.Length - 23); // 取出 纯净版本号
-            string strVersionPrefix = strVersion.Substring(0, 8); // 取 纯版本号，去掉后续信息（之前的前缀已经去掉）
+            string strVersion = strVerOutput.Substring(strVerOutput.LastIndexOf(' ') + 1).TrimEnd(']'); // 取出 纯净版本号
+            string strVersionPrefix = strVersion.PadRight(8).Substring(0, 8); // 取 纯版本号，去掉后续信息（之前的前缀已经去掉）
             string osname_regfileIndex = "win10ltsb2019"; // 说明：默认替换输出结果（以免出现重大的检测不到版本号的问题）
             switch (strVersionPrefix) // 版本号 映射： Win11 和 Win10 只选择典型版本，其余情况称为标准版
             {
@@ -86,12 +86,14 @@ namespace regedit
             pro.RedirectStandardError = true;
             pro.UseShellExecute = false;
             pro.Verb = "RunAs";
-            Process p = new Process();
-            p.StartInfo = pro;
-            p.Start();
-            p.StandardInput.WriteLine(command);
-            p.StandardInput.WriteLine("exit");
-            p.WaitForExit();
+            using (Process p = new Process())
+            {
+                p.StartInfo = pro;
+                p.Start();
+                p.StandardInput.WriteLine(command);
+                p.StandardInput.WriteLine("exit");
+                p.WaitForExit();
+            }
         }
 
         /// <summary>
@@ -146,6 +148,7 @@ namespace regedit
                     MessageBox.Show(e.Message, "提示信息", MessageBoxButtons.OK, MessageBoxIcon.Error); // 发生错误，打印信息提示框
                 }
             }
+            Run.Close(); // 关闭自启目录
         }
 
         /**
@@ -157,15 +160,17 @@ namespace regedit
             string name = Path.GetFileName(Application.ExecutablePath); // 获取可执行程序的程序名
             ///
             RegistryKey HKCU = Registry.CurrentUser; // 复杂寄存器（注册表）
-            RegistryKey Run = HKCU.CreateSubKey
-              (@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run"); // 设置子目录（集合)，绝对路径设置
-            if (Run.GetValue(name) == null) // 判断(美名)子目录下是否含有目标值，如果获取不到（返回null值），则证明没有对应的子目录
+            using (RegistryKey Run = HKCU.CreateSubKey
+              (@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run")) // 设置子目录（集合)，绝对路径设置
             {
-                return false; // 返回假（未开机自启）
-            }
-            else
-            {
-                return true; // 返回真（已无需开机自启）
+                if (Run.GetValue(name) == null) // 判断(美名)子目录下是否含有目标值，如果获取不到（返回null值），则证明没有对应的子目录
+                {
+                    return false; // 返回假（未开机自启）
+                }
+                else
+                {
+                    return true; // 返回真（已无需开机自启）
+                }
             }
 
         } // 测试是否开启了自启（检查注册表里是否存在）
