@@ -318,6 +318,8 @@ namespace regedit
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 strNewPicFilePath = openFileDialog1.FileName;
+                if (picturePreview.Image != null)
+                    picturePreview.Image.Dispose();
                 picturePreview.Image = Image.FromFile(strNewPicFilePath);
                 picturePreview.SizeMode = PictureBoxSizeMode.StretchImage;
                 intNewBackgroundType = 0;
@@ -362,7 +364,7 @@ namespace regedit
             //创建关机和重启快捷方式    
             if (checkPower.Checked)
             {
-                CreateShortcutOnDesktop("关机", @"C:\Windows\System32\shutdown.exe", "-s -t 0", @"C:\Windows\system32", @"%SystemRoot%\system32\SHELL32.dll,27");
+                CreateShortcutOnDesktop("关机", @"C:\Windows\System32\shutdown.exe", "-s -t 0", null, @"%SystemRoot%\system32\SHELL32.dll,27");
 
             }
             else
@@ -376,7 +378,7 @@ namespace regedit
             }
             if (checkReset.Checked)
             {
-                CreateShortcutOnDesktop("重启", @"C:\Windows\System32\shutdown.exe", "-r -t 0", @"C:\Windows\system32", @"%SystemRoot%\system32\SHELL32.dll,238");
+                CreateShortcutOnDesktop("重启", @"C:\Windows\System32\shutdown.exe", "-r -t 0", null, @"%SystemRoot%\system32\SHELL32.dll,238");
 
             }
             else
@@ -482,7 +484,7 @@ namespace regedit
             //创建关机和重启快捷方式    
             if (checkPower.Checked)
             {
-                CreateShortcutOnDesktop("关机", @"C:\Windows\System32\shutdown.exe", "-s -t 0", @"C:\Windows\system32", @"%SystemRoot%\system32\SHELL32.dll,27");
+                CreateShortcutOnDesktop("关机", @"C:\Windows\System32\shutdown.exe", "-s -t 0", null, @"%SystemRoot%\system32\SHELL32.dll,27");
 
             }
             else
@@ -496,7 +498,7 @@ namespace regedit
             }
             if (checkReset.Checked)
             {
-                CreateShortcutOnDesktop("重启", @"C:\Windows\System32\shutdown.exe", "-r -t 0", @"C:\Windows\system32", @"%SystemRoot%\system32\SHELL32.dll,238");
+                CreateShortcutOnDesktop("重启", @"C:\Windows\System32\shutdown.exe", "-r -t 0", null, @"%SystemRoot%\system32\SHELL32.dll,238");
 
             }
             else
@@ -624,7 +626,7 @@ namespace regedit
             reg2.SetValue("Background", mstrSolidColor, RegistryValueKind.String);
             reg2.Close();
             //设置背景为图片
-            if (OSname.Substring(0, 5) == "win10")
+            if (OSname.Substring(0, 5) == "win10" || OSname.Substring(0, 5) == "win11")
             {
                 mMainRegPath = "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Wallpapers";
                 ClassReg.setBoolRadioKey(radioBGPic, mMainRegPath, "BackgroundType", 0, 1);
@@ -704,6 +706,7 @@ namespace regedit
                     {
 
                     }
+                    picImage.Dispose();
 
                     picPathName = bg;
 
@@ -718,7 +721,9 @@ namespace regedit
             Bitmap img = new Bitmap(20, 15);
             Graphics m_MyGp = Graphics.FromImage(img);
             m_MyGp.Clear(Color.FromArgb(int.Parse(strNewArrSolidColor[0]), int.Parse(strNewArrSolidColor[1]), int.Parse(strNewArrSolidColor[2])));
+            m_MyGp.Dispose();
             img.Save(bmpPath, System.Drawing.Imaging.ImageFormat.Bmp);
+            img.Dispose();
             ClassRefresh.SystemParametersInfo(20, 0, bmpPath, 2);
 
         }
@@ -741,7 +746,7 @@ namespace regedit
             reg.SetValue("CurrentWallpaperPath", strNewPicFilePath, RegistryValueKind.String);
             reg.Close();
             //设置为纯色背景
-            if (OSname.Substring(0, 5) == "win10")
+            if (OSname.Substring(0, 5) == "win10" || OSname.Substring(0, 5) == "win11")
             {
                 mMainRegPath = "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Wallpapers";
                 ClassReg.setBoolRadioKey(radioBGPic, mMainRegPath, "BackgroundType", 0, 1);
@@ -749,7 +754,7 @@ namespace regedit
             }
             ShowDesktopPureColor();
             Thread.Sleep(500);
-            if (OSname.Substring(0, 5) == "win10")
+            if (OSname.Substring(0, 5) == "win10" || OSname.Substring(0, 5) == "win11")
             {
                 mMainRegPath = "SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Explorer\\Wallpapers";
                 RegistryKey reg1 = Registry.CurrentUser.CreateSubKey(mMainRegPath);
